@@ -51,7 +51,7 @@ public class EditData : System.Windows.Forms.Form
             // Valid addresses run from 0 to MaxDatalength - 1. Text that is not a number throws
             // FormatException, and negative or very large numbers throw OverflowException.
             if(Convert.ToUInt32(tbNewAddress.Text) > AppWindow.MaxDatalength - 1){
-              MessageBox.Show("Address must be between 0 and " + AppWindow.MaxDatalength.ToString() + "!", "ERROR",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
+              MessageBox.Show("Address must be between 0 and " + (AppWindow.MaxDatalength-1).ToString() + "!", "ERROR",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
               return;
             }
         }
@@ -87,11 +87,11 @@ public class EditData : System.Windows.Forms.Form
             for(i = 0; i < strhex.Length; i++){
                 strpos += strhex[i].Length;
 
-                // The index strpos + i + 1 selects the bad token in the text; strpos already
+                // The bad token starts at strpos - strhex[i].Length + i in the text; strpos already
                 // includes this token's length. Any nonempty token that is not exactly two
                 // characters is rejected.
                 if(strhex[i].Length > 0 && strhex[i].Length != 2){
-                    tbNewData.Select(strpos + i + 1,strhex[i].Length);
+                    tbNewData.Select(strpos - strhex[i].Length + i,strhex[i].Length);
                     MessageBox.Show("Use 2-digit HEX format!", "ERROR",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
                     return;
                 }
@@ -109,7 +109,7 @@ public class EditData : System.Windows.Forms.Form
                     strchar = strchar + Convert.ToChar(Convert.ToUInt32(strhex[i],16));
                 }
                 catch(System.FormatException){
-                    tbNewData.Select(strpos + i + 1,strhex[i].Length);
+                    tbNewData.Select(strpos - strhex[i].Length + i,strhex[i].Length);
                     MessageBox.Show("Invalid Hexadecimal format!", "ERROR",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
                     return;
                 }

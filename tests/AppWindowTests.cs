@@ -1,0 +1,38 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BIS_L_WinCE5_App.Tests
+{
+public class AppWindowTests
+{
+    [Fact]
+    public void Edit_WritesTheDialogsEntryIntoTheGrid()
+    {
+        using(AppWindow window = new AppWindow()){
+            window.Show();
+            DataGrid grid = FormDriver.Find<DataGrid>(window, "dgData");
+            ArrayList list = (ArrayList)grid.DataSource;
+            object first = list[0];
+            grid.CurrentRowIndex = 1;
+
+            string seen = FormDriver.WhileModal("EditData", delegate(Form dlg) {
+                FormDriver.Find<TextBox>(dlg, "tbNewAddress").Text = "5";
+                FormDriver.Find<TextBox>(dlg, "tbNewData").Text = "Hi";
+                FormDriver.Find<Button>(dlg, "btnOk").PerformClick();
+                return dlg.Text;
+            }, delegate { FormDriver.Find<Button>(window, "btnEdit").PerformClick(); });
+
+            Assert.Equal("Edit data... [CHAR]", seen);
+            DataGridItem item = (DataGridItem)list[1];
+            Assert.Equal(5, item.Address);
+            Assert.Equal("Hi", item.Data);
+            Assert.Equal("CH", item.Format);
+            Assert.Equal(2u, item.Datalength);
+            Assert.Equal("Hi", grid[1, 1]);
+            Assert.Same(first, list[0]);
+        }
+    }
+}
+}
