@@ -18,8 +18,7 @@ public class AppWindowTests
             grid.CurrentRowIndex = 1;
 
             string seen = FormDriver.WhileModal("EditData", delegate(Form dlg) {
-                FormDriver.Find<TextBox>(dlg, "tbNewAddress").Text = "5";
-                FormDriver.Find<TextBox>(dlg, "tbNewData").Text = "Hi";
+                FormDriver.Enter(dlg, "5", "Hi");
                 FormDriver.Find<Button>(dlg, "btnOk").PerformClick();
                 return dlg.Text;
             }, delegate { FormDriver.Find<Button>(window, "btnEdit").PerformClick(); });

@@ -52,8 +52,7 @@ public class EditDataTests
         DataGridItem first = new DataGridItem(0, "", "CH", 0);
         ArrayList list = List(first, new DataGridItem(0, "", "HE", 0));
         using(EditData dlg = Open(list, 1)){
-            FormDriver.Find<TextBox>(dlg, "tbNewAddress").Text = "10";
-            FormDriver.Find<TextBox>(dlg, "tbNewData").Text = "01 02 FF";
+            FormDriver.Enter(dlg, "10", "01 02 FF");
             FormDriver.Find<Button>(dlg, "btnOk").PerformClick();
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
         }
@@ -61,8 +60,7 @@ public class EditDataTests
         Assert.Same(first, list[0]);
 
         using(EditData dlg = Open(list, 0)){
-            FormDriver.Find<TextBox>(dlg, "tbNewAddress").Text = "189";
-            FormDriver.Find<TextBox>(dlg, "tbNewData").Text = "ABC";
+            FormDriver.Enter(dlg, "189", "ABC");
             FormDriver.Find<Button>(dlg, "btnOk").PerformClick();
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
         }
@@ -83,8 +81,7 @@ public class EditDataTests
         ArrayList list = List(new DataGridItem(0, "", format, 0));
         using(EditData dlg = Open(list, 0)){
             TextBox tbNewData = FormDriver.Find<TextBox>(dlg, "tbNewData");
-            FormDriver.Find<TextBox>(dlg, "tbNewAddress").Text = address;
-            tbNewData.Text = data;
+            FormDriver.Enter(dlg, address, data);
             tbNewData.Select(0, 0);
 
             Assert.Equal(message, FormDriver.MessageOf(delegate { FormDriver.Find<Button>(dlg, "btnOk").PerformClick(); }));

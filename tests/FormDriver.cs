@@ -22,6 +22,13 @@ static class FormDriver
         typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
     }
 
+    // Types an entry into an EditData dialog.
+    public static void Enter(Form dlg, string address, string data)
+    {
+        Find<TextBox>(dlg, "tbNewAddress").Text = address;
+        Find<TextBox>(dlg, "tbNewData").Text = data;
+    }
+
     // Pumps messages long enough for EditData's 25 ms InputTimer to tick.
     public static void Settle()
     {
