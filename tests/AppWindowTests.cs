@@ -24,11 +24,7 @@ public class AppWindowTests
             }, delegate { FormDriver.Find<Button>(window, "btnEdit").PerformClick(); });
 
             Assert.Equal("Edit data... [CHAR]", seen);
-            DataGridItem item = (DataGridItem)list[1];
-            Assert.Equal(5, item.Address);
-            Assert.Equal("Hi", item.Data);
-            Assert.Equal("CH", item.Format);
-            Assert.Equal(2u, item.Datalength);
+            FormDriver.AssertItem(list[1], 5, "Hi", "CH", 2);
             Assert.Equal("Hi", grid[1, 1]);
             Assert.Same(first, list[0]);
         }

@@ -19,15 +19,6 @@ public class EditDataTests
         return dlg;
     }
 
-    private static void AssertItem(object item, ushort address, string data, string format, uint length)
-    {
-        DataGridItem d = (DataGridItem)item;
-        Assert.Equal(address, d.Address);
-        Assert.Equal(data, d.Data);
-        Assert.Equal(format, d.Format);
-        Assert.Equal(length, d.Datalength);
-    }
-
     [Fact]
     public void Load_ShowsTheEntryInItsFormat()
     {
@@ -56,7 +47,7 @@ public class EditDataTests
             FormDriver.Find<Button>(dlg, "btnOk").PerformClick();
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
         }
-        AssertItem(list[1], 10, "01 02 FF", "HE", 3);
+        FormDriver.AssertItem(list[1], 10, "01 02 FF", "HE", 3);
         Assert.Same(first, list[0]);
 
         using(EditData dlg = Open(list, 0)){
@@ -64,8 +55,8 @@ public class EditDataTests
             FormDriver.Find<Button>(dlg, "btnOk").PerformClick();
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
         }
-        AssertItem(list[0], 189, "ABC", "CH", 3);
-        AssertItem(list[1], 10, "01 02 FF", "HE", 3);
+        FormDriver.AssertItem(list[0], 189, "ABC", "CH", 3);
+        FormDriver.AssertItem(list[1], 10, "01 02 FF", "HE", 3);
     }
 
     [Theory]

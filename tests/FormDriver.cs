@@ -22,6 +22,15 @@ static class FormDriver
         typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
     }
 
+    public static void AssertItem(object item, ushort address, string data, string format, uint length)
+    {
+        DataGridItem d = (DataGridItem)item;
+        Assert.Equal(address, d.Address);
+        Assert.Equal(data, d.Data);
+        Assert.Equal(format, d.Format);
+        Assert.Equal(length, d.Datalength);
+    }
+
     // Types an entry into an EditData dialog.
     public static void Enter(Form dlg, string address, string data)
     {
