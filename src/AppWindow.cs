@@ -41,8 +41,7 @@ public class AppWindow : System.Windows.Forms.Form
         dlg.ShowDialog();
         dlg.Dispose();
 
-        // The dialog can write an entry back without returning OK, so the grid is refreshed
-        // whatever the result.
+        // The grid is refreshed to show the entry that OK wrote back into the list.
         ((System.Windows.Forms.CurrencyManager)this.BindingContext[m_BindingSet]).Refresh();
     }
 

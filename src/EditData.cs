@@ -77,11 +77,6 @@ public class EditData : System.Windows.Forms.Form
             if(strhex.Length + Convert.ToUInt16(tbNewAddress.Text) > AppWindow.MaxDatalength){
                 MessageBox.Show("Address and Data may exceed memory!\n(" + AppWindow.MaxDatalength.ToString() + " bytes)", "ERROR",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
                 return;
-            }else{
-                // The entry is replaced before the tokens are checked, so an entry that fails the
-                // checks is still written back, though the dialog result stays unset.
-                m_BindingSet.RemoveAt(m_ArraylistIndex);
-                m_BindingSet.Insert(m_ArraylistIndex, new DataGridItem(Convert.ToUInt16(tbNewAddress.Text), tbNewData.Text, DataFormat, (uint)strhex.Length));
             }
 
             for(i = 0; i < strhex.Length; i++){
@@ -234,14 +229,21 @@ public class EditData : System.Windows.Forms.Form
                                 return;
                             }
 
-                            if(Convert.ToChar(Convert.ToUInt32(strhex[i],16)) == Convert.ToChar(0)){
-                                NewData = NewData + Convert.ToChar(0x1F4);
-                            }else if(Convert.ToChar(Convert.ToUInt32(strhex[i],16)) == Convert.ToChar(10)){
-                                NewData = NewData + (char)0x1F5;
-                            } else if (Convert.ToChar(Convert.ToUInt32(strhex[i],16)) == Convert.ToChar(13)){
-                                NewData = NewData + Convert.ToChar(0x1F6);
-                            }else{
-                                NewData = NewData + Convert.ToChar(Convert.ToUInt32(strhex[i],16));
+                            try{
+                                if(Convert.ToChar(Convert.ToUInt32(strhex[i],16)) == Convert.ToChar(0)){
+                                    NewData = NewData + Convert.ToChar(0x1F4);
+                                }else if(Convert.ToChar(Convert.ToUInt32(strhex[i],16)) == Convert.ToChar(10)){
+                                    NewData = NewData + (char)0x1F5;
+                                } else if (Convert.ToChar(Convert.ToUInt32(strhex[i],16)) == Convert.ToChar(13)){
+                                    NewData = NewData + Convert.ToChar(0x1F6);
+                                }else{
+                                    NewData = NewData + Convert.ToChar(Convert.ToUInt32(strhex[i],16));
+                                }
+                            }
+                            catch(System.FormatException){
+                                lbDataFormat.SelectedIndex = 1;
+                                MessageBox.Show("Invalid Hexadecimal format!", "ERROR",MessageBoxButtons.OK,MessageBoxIcon.Error,MessageBoxDefaultButton.Button1);
+                                return;
                             }
                         }
                     }

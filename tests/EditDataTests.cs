@@ -69,7 +69,8 @@ public class EditDataTests
     [InlineData("0", "", "CH", null, 0, 0)]
     public void Ok_RefusesABadEntry(string address, string data, string format, string message, int selStart, int selLength)
     {
-        ArrayList list = List(new DataGridItem(0, "", format, 0));
+        DataGridItem item = new DataGridItem(0, "", format, 0);
+        ArrayList list = List(item);
         using(EditData dlg = Open(list, 0)){
             TextBox tbNewData = FormDriver.Find<TextBox>(dlg, "tbNewData");
             FormDriver.Enter(dlg, address, data);
@@ -80,6 +81,7 @@ public class EditDataTests
             Assert.Equal(selStart, tbNewData.SelectionStart);
             Assert.Equal(selLength, tbNewData.SelectionLength);
         }
+        Assert.Same(item, list[0]);
     }
 
     [Fact]
@@ -103,6 +105,11 @@ public class EditDataTests
             Assert.Equal(1, lbDataFormat.SelectedIndex);
             Assert.Equal("41 4", tbNewData.Text);
             Assert.Equal("Edit data... [HEX]", dlg.Text);
+
+            tbNewData.Text = "41 4.";
+            Assert.Equal("ERROR: Invalid Hexadecimal format!", FormDriver.MessageOf(delegate { lbDataFormat.SelectedIndex = 0; }));
+            Assert.Equal(1, lbDataFormat.SelectedIndex);
+            Assert.Equal("41 4.", tbNewData.Text);
         }
     }
 
