@@ -16,7 +16,7 @@ public class EditData : System.Windows.Forms.Form
     private System.Windows.Forms.Label label1;
     private System.Windows.Forms.Timer InputTimer;
 
-    DataGridItem[]  myarray = new DataGridItem[1];
+    DataGridItem[]  m_ItemCopy = new DataGridItem[1];
     private System.Collections.ArrayList m_BindingSet;
     private int                 m_ArraylistIndex;
     private int                 selectionStart;
@@ -29,10 +29,10 @@ public class EditData : System.Windows.Forms.Form
         m_BindingSet = oBindingSet;
         m_ArraylistIndex = index;
         // Only a copy of the selected item is edited; the list is changed only when OK is pressed.
-        m_BindingSet.CopyTo(m_ArraylistIndex, myarray, 0, 1);
+        m_BindingSet.CopyTo(m_ArraylistIndex, m_ItemCopy, 0, 1);
 
-        this.tbNewAddress.Text = myarray[0].Address.ToString();
-        DataFormat = myarray[0].Format;
+        this.tbNewAddress.Text = m_ItemCopy[0].Address.ToString();
+        DataFormat = m_ItemCopy[0].Format;
         
     }
 
@@ -176,22 +176,22 @@ public class EditData : System.Windows.Forms.Form
 
         if(DataFormat == "CH"){
 
-            for (i = 0; i < (myarray[0].Data.Length); i++){
+            for (i = 0; i < m_ItemCopy[0].Data.Length; i++){
                 // Stored data marks 0 as char 0, and LF and CR as chars 501 and 502. For display,
                 // 0 is shown as char 255 and LF and CR as real line breaks.
-                if (myarray[0].Data[i] == Convert.ToChar(0)){
+                if (m_ItemCopy[0].Data[i] == Convert.ToChar(0)){
                     tbNewData.Text = tbNewData.Text + Convert.ToChar(255);
-                }else if (myarray[0].Data[i] == Convert.ToChar(501)){
+                }else if (m_ItemCopy[0].Data[i] == Convert.ToChar(501)){
                     tbNewData.Text = tbNewData.Text + Convert.ToChar(0x0A);
-                } else if ( myarray[0].Data[i] == Convert.ToChar(502)){
+                } else if ( m_ItemCopy[0].Data[i] == Convert.ToChar(502)){
                     tbNewData.Text = tbNewData.Text + Convert.ToChar(0x0D);
                 }else{
-                    tbNewData.Text = tbNewData.Text + myarray[0].Data[i];
+                    tbNewData.Text = tbNewData.Text + m_ItemCopy[0].Data[i];
                 }
             }
 
         }else{
-            tbNewData.Text = myarray[0].Data;
+            tbNewData.Text = m_ItemCopy[0].Data;
         }
 
         SetFormTitle(DataFormat);
