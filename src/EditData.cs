@@ -262,7 +262,7 @@ public class EditData : System.Windows.Forms.Form
                     // character for the code below.
                     for (i = 0;i < (tbNewData.Text.Length-1); i++){
                         if (tbNewData.Text[i] == Convert.ToChar(0x1F4)){
-                            NewData = NewData + Convert.ToUInt32(Convert.ToChar(0)).ToString("X2") + " ";
+                            NewData = NewData + Convert.ToUInt32(0).ToString("X2") + " ";
                         }else if ( tbNewData.Text[i] == Convert.ToChar(0x1F5)){
                             NewData = NewData + Convert.ToUInt32(10).ToString("X2") + " ";
                         }else if ( tbNewData.Text[i] == Convert.ToChar(0x1F6)){
@@ -272,11 +272,11 @@ public class EditData : System.Windows.Forms.Form
                         }
                     }
                     if (tbNewData.Text[i] == Convert.ToChar(0x1F4)){
-                            NewData = NewData + Convert.ToUInt32(Convert.ToChar(0)).ToString("X2");
+                            NewData = NewData + Convert.ToUInt32(0).ToString("X2");
                     }else if ( tbNewData.Text[i] == Convert.ToChar(0x1F5)){
-                            NewData = NewData + Convert.ToUInt32(Convert.ToChar(10)).ToString("X2");
+                            NewData = NewData + Convert.ToUInt32(10).ToString("X2");
                     }else if ( tbNewData.Text[i] == Convert.ToChar(0x1F6)){
-                            NewData = NewData + Convert.ToUInt32(Convert.ToChar(13)).ToString("X2");
+                            NewData = NewData + Convert.ToUInt32(13).ToString("X2");
                     }else{
                             NewData = NewData + Convert.ToUInt32(tbNewData.Text[i]).ToString("X2");
                     }
